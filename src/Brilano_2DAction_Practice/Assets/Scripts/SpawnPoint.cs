@@ -19,6 +19,6 @@ public class SpawnPoint : MonoBehaviour
 
     void SpawnWalls()
     {
-        GameObject wall = Instantiate(spawnObject, transform.position, transform.rotation) as GameObject;
+        Instantiate(spawnObject, transform.position, transform.rotation);
     }
 }
